@@ -54,7 +54,7 @@ public class DemoSceneCode : MonoBehaviour
     { "Explosion1",
         "Explosion2",
         "Explosion3",
-        "Explsoion4",
+        "Explosion4",
         "Explosion5",
         "Explosion6",
         "Explosion7",

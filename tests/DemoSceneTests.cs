@@ -20,6 +20,7 @@ public class DemoSceneTests
     public void StartSpawnsTheFirstEffectAndTheLabelCountsFromOne()
     {
         Assert.Equal(Spawn1 + "1:Explosion1\n", Run("\n"));
+        Assert.EndsWith("\n4:Explosion4\n", Run("x\nx\nx\n\n"));
     }
 
     [Fact]
