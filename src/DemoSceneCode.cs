@@ -12,11 +12,10 @@ public class DemoSceneCode : MonoBehaviour
 {
     public void Start()
     {
-        Transform transform = (Transform)
-            UnityEngine.Object.Instantiate(
-                Effect[i]
-                , new Vector3(0, 0, 0)
-                , Quaternion.identity);
+        UnityEngine.Object.Instantiate(
+            Effect[i]
+            , new Vector3(0, 0, 0)
+            , Quaternion.identity);
     }
 
     public void Update()
@@ -28,7 +27,7 @@ public class DemoSceneCode : MonoBehaviour
         {
             // Stepping back from 0 wraps to 9.
             i = i <= 0 ? 9 : i - 1;
-            var effect_transform = (Transform)UnityEngine.Object.Instantiate(
+            UnityEngine.Object.Instantiate(
                 Effect[i]
                 , new Vector3(0, 0, 0)
                 , Quaternion.identity);
@@ -37,14 +36,14 @@ public class DemoSceneCode : MonoBehaviour
         {
             // Stepping forward from 9 wraps to 0.
             i = i < 9 ? i + 1 : 0;
-            var effect_transform = (Transform)UnityEngine.Object.Instantiate(
+            UnityEngine.Object.Instantiate(
                 Effect[i]
                 , new Vector3(0, 0, 0)
                 , Quaternion.identity);
         }
         if (Input.GetKeyDown(KeyCode.C))
         {
-            var effect_transform = (Transform)UnityEngine.Object.Instantiate(Effect[i]
+            UnityEngine.Object.Instantiate(Effect[i]
                 , new Vector3(0, 0, 0)
                 , Quaternion.identity);
         }
